@@ -1,0 +1,7 @@
+namespace EventAggregatorExample
+{
+    public partial class WebUserControl1
+    {
+        protected global::System.Web.UI.WebControls.Button uiButton;
+    }
+}
