@@ -1,0 +1,1 @@
+<%@ Page Language="C#" MasterPageFile="~/Site1.Master" AutoEventWireup="true" CodeBehind="Default.aspx.cs" Inherits="EventAggregatorExample.Default" %>

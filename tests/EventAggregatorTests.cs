@@ -1,0 +1,36 @@
+// The aggregator's rules: who gets a raised message, and who no longer does.
+using System;
+using EventAggregator;
+using EventAggregatorExample;
+
+class LoginObserver : IHandle<Login>
+{
+    public Login Received;
+
+    public void Handle(Login message)
+    {
+        Received = message;
+    }
+}
+
+static class EventAggregatorTests
+{
+    static void Check(string name, bool ok)
+    {
+        Console.WriteLine((ok ? "pass: " : "fail: ") + name);
+    }
+
+    static void Main()
+    {
+        EventAggregator.EventAggregator ea = EventAggregator.EventAggregator.Instance;
+        LoginObserver observer = new LoginObserver();
+        Login login = new Login();
+        ea.AddObserver(observer);
+        ea.AddObserver(new object());
+        ea.Raise(login);
+        Check("an IHandle<Login> observer gets the Login, another object is skipped", observer.Received == login);
+        ea.RemoveObserver(observer);
+        ea.Raise(new Login());
+        Check("after RemoveObserver nothing reaches it", observer.Received == login);
+    }
+}
