@@ -22,6 +22,7 @@ namespace EventAggregator
 
             }
         }
+        [ThreadStatic]
         private static EventAggregator mInstance = null;
         private List<Object> mObservers = new List<Object>();
 

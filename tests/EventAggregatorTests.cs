@@ -1,5 +1,6 @@
 // The aggregator's rules: who gets a raised message, and who no longer does.
 using System;
+using System.Threading;
 using EventAggregator;
 using EventAggregatorExample;
 
@@ -32,5 +33,11 @@ static class EventAggregatorTests
         ea.RemoveObserver(observer);
         ea.Raise(new Login());
         Check("after RemoveObserver nothing reaches it", observer.Received == login);
+        LoginObserver other = new LoginObserver();
+        Thread request = new Thread(() => EventAggregator.EventAggregator.Instance.AddObserver(other));
+        request.Start();
+        request.Join();
+        ea.Raise(new Login());
+        Check("a page registered by another request's thread does not get this Login", other.Received == null);
     }
 }
