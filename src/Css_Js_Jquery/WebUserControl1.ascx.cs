@@ -10,10 +10,9 @@ namespace EventAggregatorExample
     {
         protected void HandleClick(object sender, EventArgs e)
         {
-            EventAggregator.EventAggregator ea = EventAggregator.EventAggregator.Instance;
-            Login l = new Login();
-            l.Username = "Jane";
-            ea.Raise(l);
+            Login login = new Login();
+            login.Username = "Jane";
+            EventAggregator.EventAggregator.Instance.Raise(login);
         }
     }
 }
